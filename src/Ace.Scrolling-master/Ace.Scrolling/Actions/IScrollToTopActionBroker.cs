@@ -1,0 +1,7 @@
+namespace Ace.Scrolling.Actions
+{
+    public interface IScrollToTopActionBroker
+    {
+        void ScrollToTop();
+    }
+}

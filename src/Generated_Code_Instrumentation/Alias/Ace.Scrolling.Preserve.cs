@@ -1,0 +1,6 @@
+namespace Ace.Scrolling
+{
+    public class Preserve
+    {
+    }
+}

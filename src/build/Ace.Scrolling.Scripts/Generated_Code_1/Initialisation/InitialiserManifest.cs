@@ -1,0 +1,15 @@
+using Ace.Library.Build.CompilerServices.Attributes.Manifest;
+using Ace.Libraries;
+using System;
+
+namespace Initialisation
+{
+    internal static class InitialiserManifest
+    {
+        [ManifestSectionBuilder("Initialiser")]
+        internal static Action<ILibraryContext> GetInitialiser()
+        {
+            return new Action<ILibraryContext>(Initialisation.LibraryInitialiser.Initialise);
+        }
+    }
+}
