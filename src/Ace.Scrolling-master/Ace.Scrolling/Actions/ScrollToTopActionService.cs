@@ -1,8 +1,6 @@
 using Ace.Scrolling;
 using Ace.Library.Build.CompilerServices.Attributes;
 using Ace.ActionsIntents.Actions;
-using Ace.Core.Mediators;
-using Ace.ViewsComponents.Actions;
 
 namespace Ace.Scrolling.Actions
 {

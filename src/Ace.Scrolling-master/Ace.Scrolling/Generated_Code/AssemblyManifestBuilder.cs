@@ -1,6 +1,3 @@
-using Ace.Build;
-using Ace.Build.Process;
-using Ace.Library.Build.CompilerServices;
 using Ace.Library.Build.CompilerServices.Attributes;
 using Ace.Manifests;
 using System.Collections.Generic;
