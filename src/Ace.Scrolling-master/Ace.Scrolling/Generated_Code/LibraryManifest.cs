@@ -8,7 +8,8 @@ namespace Ace
     public static Dictionary<string, object> Build()
     {
       Assembly assembly = typeof(ManifestBuilder).Assembly;
-      return new ManifestBuilder(assembly.GetName().Name, assembly.GetName().Version.ToString(), assembly.GetExportedTypes()).Build();
+      AssemblyName name = assembly.GetName();
+      return new ManifestBuilder(name.Name, name.Version.ToString(), assembly.GetExportedTypes()).Build();
     }
   }
 }
