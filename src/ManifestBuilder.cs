@@ -1,3 +1,4 @@
+using System;
 using Ace.Library.Build.CompilerServices.Attributes;
 using Ace.Manifests;
 using System.Collections.Generic;
@@ -8,21 +9,21 @@ namespace Ace
 {
   internal class ManifestBuilder
   {
-    private readonly global::System.Collections.Generic.Dictionary<string, object> k;
+    private readonly Dictionary<string, object> manifest;
 
     public ManifestBuilder(string name, string version, object exports)
     {
-      this.k = new global::System.Collections.Generic.Dictionary<string, object>();
-      ((IDictionary<string, object>)this.k)[ManifestStrings.GetMetadataKey()] = ManifestStrings.GetFormatValue();
-      ((IDictionary<string, object>)this.k)[ManifestStrings.GetPropertiesKey()] = (object) new LibraryManifestLibraryProperties(name, version);
-      ((IDictionary<string, object>)this.k)[ManifestStrings.GetExportsKey()] = exports;
+      this.manifest = new Dictionary<string, object>();
+      this.manifest[ManifestStrings.GetMetadataKey()] = ManifestStrings.GetFormatValue();
+      this.manifest[ManifestStrings.GetPropertiesKey()] = new LibraryManifestLibraryProperties(name, version);
+      this.manifest[ManifestStrings.GetExportsKey()] = exports;
     }
 
-    [global::System.ScriptName(PreserveCase = true)]
-    public global::System.Collections.Generic.Dictionary<string, object> Build()
+    [ScriptName(PreserveCase = true)]
+    public Dictionary<string, object> Build()
     {
-      ((IDictionary<string, object>)this.k)[ManifestStrings.GetInitialiserKey()] = (object) InitialiserManifest.GetInitialiser();
-      return k;
+      this.manifest[ManifestStrings.GetInitialiserKey()] = InitialiserManifest.GetInitialiser();
+      return manifest;
     }
   }
 }
