@@ -9,7 +9,7 @@ namespace Initialisation
         [ManifestSectionBuilder("Initialiser")]
         internal static Action<ILibraryContext> GetInitialiser()
         {
-            return new Action<ILibraryContext>(Initialisation.LibraryInitialiser.Initialise);
+            return LibraryInitialiser.Initialise;
         }
     }
 }
